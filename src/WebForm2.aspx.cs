@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -27,7 +28,7 @@ namespace Artistic_Html_to_Asp_
         }
         private void Bindchart()
         {
-            constr = "Data Source=sql.bsite.net\\MSSQL2016; Initial Catalog=chartuser_db; Persist Security Info =True; User ID=chartuser_db; Password=<password>";
+            constr = ConfigurationManager.ConnectionStrings["chartuser_db"].ConnectionString;
             con = new SqlConnection(constr);
             con.Open();
             query = "Select * from dataupdate";
@@ -73,9 +74,9 @@ namespace Artistic_Html_to_Asp_
             dtA.Columns.Add("TestName1", typeof(string));
             dtA.Columns.Add("FailCount", typeof(string));
 
-            dtA.Rows.Add("P1S", dt1.Rows[0]["P2S"]);
+            dtA.Rows.Add("P1S", dt1.Rows[0]["P1S"]);
             dtA.Rows.Add("P2S", dt1.Rows[0]["P2S"]);
-            dtA.Rows.Add("CB", dt1.Rows[0]["P2S"]);
+            dtA.Rows.Add("CB", dt1.Rows[0]["CB"]);
 
             List<string> labelsb = new List<string>();
             List<decimal> countsb = new List<decimal>();
