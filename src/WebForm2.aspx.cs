@@ -35,7 +35,10 @@ namespace Artistic_Html_to_Asp_
             com = new SqlCommand(query, con);
             SqlDataAdapter da = new SqlDataAdapter(com);
             DataSet ds = new DataSet();
-            da.Fill(ds);
+            using (con)
+            {
+                da.Fill(ds);
+            }
             // Only the first row of dataupdate is read; an empty result makes Rows[0] throw.
             DataTable dt1 = ds.Tables[0];
 
